@@ -68,7 +68,7 @@ namespace Com.Taltavan.Filepicker
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.taltavan.filepicker']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string id = "()V";
 

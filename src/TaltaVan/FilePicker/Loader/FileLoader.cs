@@ -58,6 +58,15 @@ namespace TaltaVan.FilePicker.Loader {
 
 
 
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.taltavan.filepicker.loader']/interface[@name='FileResultCallback']"
+	[global::Android.Runtime.Register ("com/taltavan/filepicker/loader/FileResultCallback", "", "TaltaVan.FilePicker.Loader.IFileResultCallbackInvoker")]
+	public partial interface IFileResultCallback : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.taltavan.filepicker.loader']/interface[@name='FileResultCallback']/method[@name='onResult' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList&lt;com.taltavan.filepicker.model.MediaFile&gt;']]"
+		[Register ("onResult", "(Ljava/util/ArrayList;)V", "GetOnResult_Ljava_util_ArrayList_Handler:TaltaVan.FilePicker.Loader.IFileResultCallbackInvoker, TaltaVan.FilePicker")]
+		void OnResult (global::System.Collections.Generic.IList<global::TaltaVan.FilePicker.Model.MediaFile> mediaFiles);
+	}
+
 	[global::Android.Runtime.Register ("com/taltavan/filepicker/loader/FileResultCallback", DoNotGenerateAcw=true)]
 	internal class IFileResultCallbackInvoker : global::Java.Lang.Object, IFileResultCallback {
 		IntPtr class_ref;

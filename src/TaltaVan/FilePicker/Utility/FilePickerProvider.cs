@@ -39,7 +39,7 @@ namespace TaltaVan.FilePicker.Utility
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.taltavan.filepicker.utils']/class[@name='FilePickerProvider']/constructor[@name='FilePickerProvider' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public FilePickerProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FilePickerProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string id = "()V";
 

@@ -38,7 +38,7 @@ namespace TaltaVan.FilePicker.Utility
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.taltavan.filepicker.utils']/class[@name='FileUtils']/constructor[@name='FileUtils' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public FileUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FileUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string id = "()V";
 

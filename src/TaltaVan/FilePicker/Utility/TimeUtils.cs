@@ -38,7 +38,7 @@ namespace TaltaVan.FilePicker.Utility
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.taltavan.filepicker.utils']/class[@name='TimeUtils']/constructor[@name='TimeUtils' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TimeUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TimeUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string id = "()V";
 
