@@ -97,7 +97,6 @@ namespace Android.OS
 	public enum ParcelableWriteFlags
 	{
 		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcelable")]

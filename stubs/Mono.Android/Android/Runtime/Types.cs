@@ -24,9 +24,9 @@ namespace Android.Runtime
 
 		public string Name { get; }
 
-		public string Signature { get; set; }
+		public string Signature { get; }
 
-		public string Connector { get; set; }
+		public string Connector { get; }
 
 		public bool DoNotGenerateAcw { get; set; }
 	}

@@ -49,11 +49,8 @@ namespace Java.Interop
 	{
 		internal JniType (string name)
 		{
-			Name = name;
 			PeerReference = new JniObjectReference (JavaVM.NewRef (JavaVM.FindClass (name)));
 		}
-
-		public string Name { get; }
 
 		public JniObjectReference PeerReference { get; }
 	}
