@@ -66,12 +66,12 @@ namespace TaltaVan.FilePicker.Tests
 		}
 
 		[Fact]
-		public void WithoutRestartAnActivityGetsItsLastResultAgain ()
+		public void WithoutRestartAnActivityGetsItsLastResultAgainWhateverItDidWithTheFirstList ()
 		{
 			var root = Activity.Folder (("a.jpg", "a"));
 			var configs = new Configurations.Builder ().SetRootPath (root).Build ();
 			var activity = new Activity ();
-			activity.Load (configs);
+			activity.Load (configs).Clear ();
 			File.WriteAllText (Path.Combine (root, "b.jpg"), "b");
 
 			Assert.Equal (new [] { "a.jpg" }, activity.Load (configs).Select (file => file.Name));

@@ -21,7 +21,8 @@ namespace TaltaVan.FilePicker.Tests
 		[InlineData ("/sdcard/DCIM/a.jpg", "/sdcard/DCIM")]
 		[InlineData ("/a.jpg", "/")]
 		[InlineData ("a.jpg", null)]
-		public void GetParentGivesTheFolderPartOrNull (string path, string parent)
+		[InlineData ("/", null)]
+		public void GetParentGivesTheFolderPartOrNullForNoFolderAndTheRoot (string path, string parent)
 		{
 			Assert.Equal (parent, FileUtils.GetParent (path));
 		}

@@ -24,15 +24,16 @@ namespace Jar
 		static readonly Dictionary<string, long> ids = new ();
 
 		/// <summary>
-		/// Hands the callback the media files that configs select, through the activity's loader:
-		/// an earlier result of the activity comes again unless restart asks for a new load.
+		/// Hands the callback a new list of the media files that configs select, through the
+		/// activity's loader: an earlier result of the activity comes again unless restart asks for
+		/// a new load.
 		/// </summary>
 		[Register ("loadFiles", "(Landroid/support/v4/app/FragmentActivity;Lcom/taltavan/filepicker/loader/FileResultCallback;Lcom/taltavan/filepicker/config/Configurations;Z)V", "")]
 		public static void loadFiles (FragmentActivity activity, FileResultCallback fileResultCallback, Configurations configs, bool restart)
 		{
 			Func<object> query = () => Query (configs);
 			var loaders = activity.SupportLoaderManager;
-			fileResultCallback.onResult ((List<object>) (restart ? loaders.RestartLoader (0, query) : loaders.InitLoader (0, query)));
+			fileResultCallback.onResult (new List<object> ((List<object>) (restart ? loaders.RestartLoader (0, query) : loaders.InitLoader (0, query))));
 		}
 
 		/// <summary>

@@ -46,13 +46,13 @@ namespace Jar
 		}
 
 		/// <summary>
-		/// The folder part of a path, or null for a path with no folder.
+		/// The folder part of a path, or null for a path with no folder and for the root.
 		/// </summary>
 		[Register ("getParent", "(Ljava/lang/String;)Ljava/lang/String;", "")]
 		public static string getParent (string path)
 		{
 			int slash = path.LastIndexOf ('/');
-			return slash < 0 ? null : path.Substring (0, Math.Max (slash, 1));
+			return slash < 0 || path == "/" ? null : path.Substring (0, Math.Max (slash, 1));
 		}
 
 		/// <summary>
