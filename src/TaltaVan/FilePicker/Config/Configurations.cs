@@ -76,16 +76,16 @@ namespace TaltaVan.FilePicker.Config {
 			// object that already exists, for example one that Java itself is constructing.
 			// Running the Java constructor again would create a second, unrelated Java object and
 			// replace the handle, so the method returns early.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null Parcel is passed to Java as a null reference.
-			__args [0] = new JniArgumentValue ((@in == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @in).Handle);
+			__args [0] = new JniArgumentValue ((@in == null) ? IntPtr.Zero : @in.Handle);
 			// StartCreateInstance looks at the runtime type. It either builds the bound Java class
 			// directly, or, for a managed subclass, only allocates the Java object. SetHandle must
 			// take over the returned local reference before FinishCreateInstance runs.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// The same argument block is passed again because, for a managed subclass, the Java
 			// constructor runs only at this step.
@@ -690,7 +690,7 @@ namespace TaltaVan.FilePicker.Config {
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// A null dest is passed as a Java null, and the Java method decides what happens then.
-			__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+			__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : dest.Handle);
 			__args [1] = new JniArgumentValue ((int) flags);
 			// Part of the Parcelable contract: writes this object's state into dest. The Parcel
 			// constructor is its counterpart.
@@ -735,11 +735,11 @@ namespace TaltaVan.FilePicker.Config {
 
 				// Same guard as the Parcel constructor: an already-set handle means the Java
 				// object exists.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				// A no-argument constructor, so no argument block is passed.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}
@@ -1132,7 +1132,7 @@ namespace TaltaVan.FilePicker.Config {
 				const string __id = "setSelectedMediaFile.(Lcom/taltavan/filepicker/model/MediaFile;)Lcom/taltavan/filepicker/config/Configurations$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null MediaFile is sent as a Java null.
-				__args [0] = new JniArgumentValue ((selectedMediaFile == null) ? IntPtr.Zero : ((global::Java.Lang.Object) selectedMediaFile).Handle);
+				__args [0] = new JniArgumentValue ((selectedMediaFile == null) ? IntPtr.Zero : selectedMediaFile.Handle);
 				return global::Java.Lang.Object.GetObject<global::TaltaVan.FilePicker.Config.Configurations.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 

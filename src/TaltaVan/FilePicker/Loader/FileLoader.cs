@@ -46,9 +46,9 @@ namespace TaltaVan.FilePicker.Loader {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 			// A null argument is sent to Java as a null reference (IntPtr.Zero) rather than being
 			// rejected here.
-			__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : activity.Handle);
 			__args [1] = new JniArgumentValue (fileResultCallback == null ? IntPtr.Zero : ((global::Java.Lang.Object) fileResultCallback).Handle);
-			__args [2] = new JniArgumentValue (configs == null ? IntPtr.Zero : ((global::Java.Lang.Object) configs).Handle);
+			__args [2] = new JniArgumentValue (configs == null ? IntPtr.Zero : configs.Handle);
 			__args [3] = new JniArgumentValue (restart);
 			_members.StaticMethods.InvokeVoidMethod (__id, __args);
 		}
